@@ -32,8 +32,7 @@ namespace Ixtelin.Synapse3.BatteryIndicator
             BatteryDetails MyControl = d as BatteryDetails;
             if (MyControl != null)
             {
-                Visibility newData = (Visibility)e.NewValue;
-                MyControl.txtBatteryPercentage.Visibility = newData;
+                MyControl.txtBatteryPercentage.Visibility = (Visibility)e.NewValue;
             }
         }
 
